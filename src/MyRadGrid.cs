@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Telerik.Web;
 using Telerik.Web.UI;
-using Telerik.Web.UI.Calendar;
 
 namespace DraveLia
 {
