@@ -31,10 +31,10 @@ namespace DraveLia
             // The cast assumes base.Clone produces a MyGridTableView, which holds when the base
             // clones through the CreateTableView override below; otherwise it throws
             // InvalidCastException.
-            MyGridTableView val = (MyGridTableView)base.Clone();
+            MyGridTableView clone = (MyGridTableView)base.Clone();
             // MyProperty lives in view state, so it is copied by hand to keep the clone's value.
-            val.MyProperty = this.MyProperty;
-            return val;
+            clone.MyProperty = this.MyProperty;
+            return clone;
         }
 
         protected override GridTableView CreateTableView(RadGrid owner, bool isTrackingViewState)
